@@ -35,8 +35,8 @@ namespace WCF_RIA_Project
                 OrderTotal = (from FlowerShopOrderDetail in Order.FlowerShopOrderDetail
                              group FlowerShopOrderDetail by FlowerShopOrderDetail.FlowerShopProduct into g
                              select new {
-                                TotalOrder = ((decimal)(g.Sum(x => x.Quantity))) * g.Sum(x => x.FlowerShopProduct.Price)
-                             }).Sum(x => x.TotalOrder)
+                                TotalOrder = ((decimal?)(g.Sum(x => x.Quantity))) * g.Max(x => x.FlowerShopProduct.Price)
+                             }).Sum(x => x.TotalOrder) ?? 0
             };
         }
 

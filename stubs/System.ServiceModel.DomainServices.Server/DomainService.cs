@@ -1,0 +1,15 @@
+// Stand-in for WCF RIA Services' System.ServiceModel.DomainServices.Server.DomainService, members called only.
+using System.Linq;
+
+namespace System.ServiceModel.DomainServices.Server
+{
+    /// A service whose public query methods ([Query]) return IQueryable results.
+    public abstract class DomainService
+    {
+        /// The number of results of a query (the host asks it for paging).
+        protected virtual int Count<T>(IQueryable<T> query)
+        {
+            return query.Count();
+        }
+    }
+}
