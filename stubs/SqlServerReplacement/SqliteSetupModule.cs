@@ -7,7 +7,9 @@ using System.Web.Configuration;
 namespace SqlServerReplacement
 {
     /// Registered in Web.config; the database is the one of the connection string "_IntrinsicData"
-    /// (|DataDirectory| is the site's App_Data).
+    /// (|DataDirectory| is the site's App_Data). Web.config turns off shadow copying of bin/
+    /// (hostingEnvironment shadowCopyBinAssemblies="false"): System.Data.SQLite.dll.config maps the native
+    /// library to a path relative to the dll's own folder.
     public class SqliteSetupModule : IHttpModule
     {
         public void Init(HttpApplication context)
