@@ -20,22 +20,22 @@ namespace LightSwitchApplication
         }
         [DebuggerNonUserCode()]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
-        public ApplicationDataService ApplicationData
+        public ApplicationData ApplicationData
         {
             get
             {
-                return DataWorkspaceDetails<DataWorkspace, DataWorkspace.DetailsClass>.GetValue<ApplicationDataService>(
+                return DataWorkspaceDetails<DataWorkspace, DataWorkspace.DetailsClass>.GetValue<ApplicationData>(
                     this, DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData);
             }
         }
         
         [DebuggerNonUserCode()]
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
-        public WCF_RIA_ServiceDataService WCF_RIA_ServiceData
+        public WCF_RIA_ServiceData WCF_RIA_ServiceData
         {
             get
             {
-                return DataWorkspaceDetails<DataWorkspace, DataWorkspace.DetailsClass>.GetValue<WCF_RIA_ServiceDataService>(
+                return DataWorkspaceDetails<DataWorkspace, DataWorkspace.DetailsClass>.GetValue<WCF_RIA_ServiceData>(
                     this, DataWorkspace.DetailsClass.PropertySetProperties.WCF_RIA_ServiceData);
             }
         }
@@ -53,9 +53,9 @@ namespace LightSwitchApplication
             DataWorkspace.DetailsClass.PropertySet>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationDataService>.Data _ApplicationData;
+            private DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>.Data _ApplicationData;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceDataService>.Data _WCF_RIA_ServiceData;
+            private DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceData>.Data _WCF_RIA_ServiceData;
             
             static DetailsClass()
             {
@@ -77,7 +77,7 @@ namespace LightSwitchApplication
             internal /* Must be internal so accessor property inside shared DataWorkspace class can return it */
                 class PropertySetProperties
             {
-                private static void _ApplicationData_Stub(DetailsCallback<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationDataService>.Data> c, 
+                private static void _ApplicationData_Stub(DetailsCallback<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>.Data> c, 
                     DataWorkspace.DetailsClass d, object sf)
                 {
                     c(d, ref d._ApplicationData, sf);
@@ -89,13 +89,13 @@ namespace LightSwitchApplication
                 /// </summary>
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, 
-                        ApplicationDataService>.Entry ApplicationData = 
-                    new DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationDataService>.
+                        ApplicationData>.Entry ApplicationData = 
+                    new DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>.
                     Entry("ApplicationData", 
-                        new DetailsStub<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationDataService>.Data>(_ApplicationData_Stub)
+                        new DetailsStub<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>.Data>(_ApplicationData_Stub)
                     )
                     ;
-                private static void _WCF_RIA_ServiceData_Stub(DetailsCallback<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceDataService>.Data> c, 
+                private static void _WCF_RIA_ServiceData_Stub(DetailsCallback<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceData>.Data> c, 
                     DataWorkspace.DetailsClass d, object sf)
                 {
                     c(d, ref d._WCF_RIA_ServiceData, sf);
@@ -107,10 +107,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 public static readonly DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, 
-                        WCF_RIA_ServiceDataService>.Entry WCF_RIA_ServiceData = 
-                    new DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceDataService>.
+                        WCF_RIA_ServiceData>.Entry WCF_RIA_ServiceData = 
+                    new DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceData>.
                     Entry("WCF_RIA_ServiceData", 
-                        new DetailsStub<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceDataService>.Data>(_WCF_RIA_ServiceData_Stub)
+                        new DetailsStub<DataWorkspace.DetailsClass, DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceData>.Data>(_WCF_RIA_ServiceData_Stub)
                     )
                     ;
             }
@@ -135,26 +135,26 @@ namespace LightSwitchApplication
                 /// Returns an object that provides access to the ApplicationData DataService in this DataWorkspace.
                 /// </summary>
                 public DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, 
-                    ApplicationDataService> ApplicationData 
+                    ApplicationData> ApplicationData 
                 { 
                     get
                     {
                         return base.GetItem(
                                 DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData) as 
-                            DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationDataService>;
+                            DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>;
                     } 
                 }
                 /// <summary>
                 /// Returns an object that provides access to the WCF_RIA_ServiceData DataService in this DataWorkspace.
                 /// </summary>
                 public DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, 
-                    WCF_RIA_ServiceDataService> WCF_RIA_ServiceData 
+                    WCF_RIA_ServiceData> WCF_RIA_ServiceData 
                 { 
                     get
                     {
                         return base.GetItem(
                                 DataWorkspace.DetailsClass.PropertySetProperties.WCF_RIA_ServiceData) as 
-                            DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceDataService>;
+                            DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, WCF_RIA_ServiceData>;
                     } 
                 }
             }        

@@ -37,6 +37,7 @@ namespace Microsoft.LightSwitch.Framework.Server
                     return;
                 }
 
+                Internal.DataServiceFactoryProvider.Current = new ServerDataServiceFactory();
                 var container = new CompositionContainer(new DirectoryCatalog(binDirectory, "*.dll"));
                 Factory = container.GetExportedValue<IServerApplicationFactory>();
                 var definition = new ModuleDefinition(ServiceApplicationName);
