@@ -20,10 +20,9 @@ namespace FlowerShop.Tests
             return Application.Current.CreateDataWorkspace().ApplicationData;
         }
 
-        [Fact]
-        public void OrderIsAddedReadBackThroughItsNavigationChangedAndALineDeleted()
+        /// An order of Ann's with two lines of roses (3 and 1 at 2.50), added and saved through the data service.
+        static int AddOrder(ApplicationData data)
         {
-            var data = NewApplicationData();
             var ann = data.FlowerShopCustomers.AddNew();
             ann.Username = "ann"; ann.FirstName = "Ann"; ann.LastName = "Lee"; ann.PhoneNumber = "555";
             var rose = data.FlowerShopProducts.AddNew();
@@ -34,20 +33,26 @@ namespace FlowerShop.Tests
                 new FlowerShopOrderDetail(data.FlowerShopOrderDetails) { FlowerShopOrder = order, FlowerShopProduct = rose, Quantity = quantity };
             }
             data.SaveChanges();
+            return order.Id;
+        }
 
-            data = NewApplicationData();
-            var read = data.FlowerShopOrders_Single(order.Id);
+        [Fact]
+        public void OrderIsAddedReadBackThroughItsNavigationChangedAndALineDeleted()
+        {
+            var id = AddOrder(NewApplicationData());
+            var data = NewApplicationData();
+            var read = data.FlowerShopOrders_Single(id);
             Assert.Same(read, read.FlowerShopCustomer.FlowerShopOrder.Single());
             Assert.Equal(new[] { 1, 3 }, read.FlowerShopOrderDetail.Select(l => l.Quantity).OrderBy(q => q));
             Assert.All(read.FlowerShopOrderDetail, l => Assert.Equal("Rose", l.FlowerShopProduct.ProductName));
-            Assert.Equal(2, data.FlowerShopOrderDetails.Where(l => l.FlowerShopOrder.Id == order.Id).Count());
+            Assert.Equal(2, data.FlowerShopOrderDetails.Where(l => l.FlowerShopOrder.Id == id).Count());
 
             read.FlowerShopOrderDetail.Single(l => l.Quantity == 3).Quantity = 5;
             data.SaveChanges();
             read.FlowerShopOrderDetail.Single(l => l.Quantity == 1).Delete();
             data.SaveChanges();
 
-            var lines = NewApplicationData().FlowerShopOrders_Single(order.Id).FlowerShopOrderDetail;
+            var lines = NewApplicationData().FlowerShopOrders_Single(id).FlowerShopOrderDetail;
             Assert.Equal(5, lines.Single().Quantity);
         }
 
@@ -57,6 +62,17 @@ namespace FlowerShop.Tests
             var data = NewApplicationData();
             Assert.Throws<InvalidOperationException>(() => data.FlowerShopOrders_Single(404));
             Assert.Null(data.FlowerShopOrders_SingleOrDefault(404));
+        }
+
+        [Fact]
+        public void RiaDataServiceServesTheDomainServicesDefaultQuery()
+        {
+            var id = AddOrder(NewApplicationData());
+            var ria = Application.Current.CreateDataWorkspace().WCF_RIA_ServiceData;
+            var order = ria.EnhancedFlowerShopOrders_Single(id);
+            Assert.Equal(("Ann", "Lee", 10m), (order.FirstName, order.LastName, order.OrderTotal));
+            Assert.Equal(id, ria.EnhancedFlowerShopOrders.Single().ID);
+            Assert.Null(ria.EnhancedFlowerShopOrders_SingleOrDefault(404));
         }
     }
 }
