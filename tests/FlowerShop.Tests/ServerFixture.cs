@@ -67,6 +67,18 @@ namespace FlowerShop.Tests
             }
         }
 
+        /// <summary>Inserts an entity through the OData endpoint and returns its new key.</summary>
+        public int Insert(string entitySet, string json)
+        {
+            using (var client = new WebClient())
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/json;odata=verbose";
+                client.Headers[HttpRequestHeader.Accept] = "application/json;odata=verbose";
+                string created = client.UploadString(new Uri(this.BaseUri, "applicationdata.svc/" + entitySet), json);
+                return int.Parse(System.Text.RegularExpressions.Regex.Match(created, "\"Id\":(\\d+)").Groups[1].Value);
+            }
+        }
+
         public void Dispose()
         {
             Process.Start("kill", "-TERM " + this.process.Id).WaitForExit();
