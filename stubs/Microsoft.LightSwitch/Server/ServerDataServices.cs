@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
@@ -86,6 +87,16 @@ namespace Microsoft.LightSwitch.Framework.Server
         public void SaveChanges()
         {
             this.context.SaveChanges();
+        }
+
+        /// <summary>The foreign-key properties of an entity set's type, each with the navigation property it stands for (OrderDetail_Order: FlowerShopOrder).</summary>
+        internal IDictionary<string, string> ForeignKeys(string entitySetName)
+        {
+            var type = this.context.MetadataWorkspace.GetEntityContainer(this.context.DefaultContainerName, DataSpace.CSpace)
+                .GetEntitySetByName(entitySetName, false).ElementType;
+            return type.NavigationProperties.SelectMany(n => ((AssociationType)n.RelationshipType).ReferentialConstraints
+                .Where(c => c.ToRole == n.FromEndMember).Select(c => new KeyValuePair<string, string>(c.ToProperties[0].Name, n.Name)))
+                .ToDictionary(p => p.Key, p => p.Value);
         }
     }
 
