@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -19,14 +20,20 @@ namespace FlowerShop.Tests
             this.server = server;
         }
 
-        private string Root
-        {
-            get { return this.server.BaseUri + "applicationdata.svc/"; }
-        }
-
+        /// Sends one request to a uri (or a path under applicationdata.svc); the status and the body.
         private (int Status, string Body) Send(string method, string path, string body = null, string type = "application/json;odata=verbose", string ifMatch = null)
         {
-            var request = (HttpWebRequest)WebRequest.Create(path.StartsWith("http") ? path : this.Root + path);
+            return Send(new Uri(Root(this.server), path), method, body, type, ifMatch);
+        }
+
+        internal static Uri Root(ServerFixture server)
+        {
+            return new Uri(server.BaseUri, "applicationdata.svc/");
+        }
+
+        private static (int Status, string Body) Send(Uri uri, string method, string body, string type, string ifMatch)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(uri);
             request.Method = method;
             request.Accept = "application/json;odata=verbose";
             if (ifMatch != null) request.Headers["If-Match"] = ifMatch;
@@ -44,26 +51,26 @@ namespace FlowerShop.Tests
                 return ((int)response.StatusCode, reader.ReadToEnd());
         }
 
-        private string Part(string set, int id, string json)
+        private static string Part(ServerFixture server, string set, int id, string json)
         {
-            return "--cs\r\nContent-Type: application/http\r\nContent-Transfer-Encoding: binary\r\n\r\nPOST " + this.Root + set
+            return "--cs\r\nContent-Type: application/http\r\nContent-Transfer-Encoding: binary\r\n\r\nPOST " + Root(server) + set
                 + " HTTP/1.1\r\nContent-ID: " + id + "\r\nContent-Type: application/json;odata=verbose\r\n\r\n" + json + "\r\n";
         }
 
-        private string Batch(params string[] parts)
+        private static string Batch(ServerFixture server, params string[] parts)
         {
             var body = "--b\r\nContent-Type: multipart/mixed; boundary=cs\r\n\r\n" + string.Concat(parts) + "--cs--\r\n--b--\r\n";
-            return this.Send("POST", "$batch", body, "multipart/mixed; boundary=b").Body;
+            return Send(new Uri(Root(server), "$batch"), "POST", body, "multipart/mixed; boundary=b", null).Body;
         }
 
         /// Ann's order of 3 roses at 2.50, inserted in one batch (the order and the line bound by $n); the order's id.
-        private int InsertOrder()
+        internal static int InsertOrder(ServerFixture server)
         {
-            var answer = this.Batch(
-                this.Part("FlowerShopCustomers", 1, "{\"Username\":\"ann\",\"FirstName\":\"Ann\",\"LastName\":\"Lee\",\"PhoneNumber\":\"555\"}"),
-                this.Part("FlowerShopProducts", 2, "{\"ProductName\":\"Rose\",\"Description\":\"red\",\"Price\":\"2.50\"}"),
-                this.Part("FlowerShopOrders", 3, "{\"OrderDate\":\"\\/Date(1714521600000)\\/\",\"FlowerShopCustomer\":{\"__metadata\":{\"uri\":\"$1\"}}}"),
-                this.Part("FlowerShopOrderDetails", 4, "{\"Quantity\":3,\"FlowerShopOrder\":{\"__metadata\":{\"uri\":\"$3\"}},\"FlowerShopProduct\":{\"__metadata\":{\"uri\":\"$2\"}}}"));
+            var answer = Batch(server,
+                Part(server, "FlowerShopCustomers", 1, "{\"Username\":\"ann\",\"FirstName\":\"Ann\",\"LastName\":\"Lee\",\"PhoneNumber\":\"555\"}"),
+                Part(server, "FlowerShopProducts", 2, "{\"ProductName\":\"Rose\",\"Description\":\"red\",\"Price\":\"2.50\"}"),
+                Part(server, "FlowerShopOrders", 3, "{\"OrderDate\":\"\\/Date(1714521600000)\\/\",\"FlowerShopCustomer\":{\"__metadata\":{\"uri\":\"$1\"}}}"),
+                Part(server, "FlowerShopOrderDetails", 4, "{\"Quantity\":3,\"FlowerShopOrder\":{\"__metadata\":{\"uri\":\"$3\"}},\"FlowerShopProduct\":{\"__metadata\":{\"uri\":\"$2\"}}}"));
             Assert.Equal(4, Regex.Matches(answer, "HTTP/1.1 201 Created").Count);
             return int.Parse(Regex.Match(answer, @"FlowerShopOrders\((\d+)\)").Groups[1].Value);
         }
@@ -71,7 +78,7 @@ namespace FlowerShop.Tests
         [Fact]
         public void BatchInsertIsReadBackExpandedFilteredAndThroughTheRiaEndpoint()
         {
-            int id = this.InsertOrder();
+            int id = InsertOrder(this.server);
             var order = JObject.Parse(this.Send("GET", $"FlowerShopOrders({id})?$expand=FlowerShopCustomer,FlowerShopOrderDetail").Body)["d"];
             Assert.Equal("Lee", (string)order["FlowerShopCustomer"]["LastName"]);
             Assert.Equal(3, (int)order["FlowerShopOrderDetail"]["results"].Single()["Quantity"]);
@@ -86,7 +93,7 @@ namespace FlowerShop.Tests
         [Fact]
         public void MergeChecksTheEtagAndDeleteRemovesTheLine()
         {
-            int id = this.InsertOrder();
+            int id = InsertOrder(this.server);
             var line = JObject.Parse(this.Send("GET", $"FlowerShopOrderDetails?$filter=FlowerShopOrder/Id eq {id}").Body)["d"]["results"].Single();
             string uri = (string)line["__metadata"]["uri"], etag = (string)line["__metadata"]["etag"];
             Assert.Equal(412, this.Send("MERGE", uri, "{\"Quantity\":9}", ifMatch: "W/\"X'00'\"").Status);
@@ -102,9 +109,9 @@ namespace FlowerShop.Tests
         [Fact]
         public void FailingBatchStoresNothingAndAnUnknownSetAnswersTheXmlError()
         {
-            var answer = this.Batch(
-                this.Part("FlowerShopCustomers", 1, "{\"Username\":\"zed\",\"FirstName\":\"Zed\",\"PhoneNumber\":\"1\"}"),
-                this.Part("FlowerShopProducts", 2, "{\"Description\":\"no name\",\"Price\":\"1\"}"));
+            var answer = Batch(this.server,
+                Part(this.server, "FlowerShopCustomers", 1, "{\"Username\":\"zed\",\"FirstName\":\"Zed\",\"PhoneNumber\":\"1\"}"),
+                Part(this.server, "FlowerShopProducts", 2, "{\"Description\":\"no name\",\"Price\":\"1\"}"));
             Assert.Single(Regex.Matches(answer, "HTTP/1.1 "));
             Assert.Contains("HTTP/1.1 400 Bad Request", answer);
             Assert.Contains("ProductName", answer);
