@@ -43,7 +43,7 @@ namespace FlowerShop.Tests
             int order = this.NewOrder("Lovelace", (rose, 2), (tulip, 3));
             var browser = new Browser(this.server.BaseUri);
             Assert.Contains(string.Format("[{0}] Lovelace, Ada - $8.75", order), browser.SignIn("clerk", "s3cret"));
-            Assert.Contains("OrderEdit.aspx?Id=" + order, browser.Page);
+            Assert.Contains("href=\"OrderEdit.aspx?Id=" + order + "\"", browser.Page);
 
             string view = browser.Get("OrderEdit.aspx?Id=" + order);
             Assert.Contains("Total: $ 8.75", view);
@@ -96,7 +96,7 @@ namespace FlowerShop.Tests
             browser.SignIn("clerk", "s3cret");
             browser.Get("OrderEdit.aspx?Id=" + order);
             browser.Post(new[] { browser.Names("btnDelete")[0], "Delete" });
-            Assert.DoesNotContain("OrderEdit.aspx?Id=" + order + "\"", browser.Page);
+            Assert.DoesNotContain("href=\"OrderEdit.aspx?Id=" + order + "\"", browser.Page);
             Assert.Empty(this.Lines(order));
             Assert.DoesNotContain("\"Id\":" + order + ",", this.server.Get("applicationdata.svc/FlowerShopOrders"));
         }
@@ -153,15 +153,15 @@ namespace FlowerShop.Tests
 
             public string[] Names(string control)
             {
-                return Regex.Matches(this.Page, "name=\"([^\"]*\\$" + control + ")\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+                return Regex.Matches(this.Page, "name=\"((?:[^\"]*\\$)?" + control + ")\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
             }
 
             public string Post(params string[][] fields)
             {
                 var form = Regex.Matches(this.Page, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
                     .Cast<Match>().Select(m => new[] { m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value) })
-                    .Concat(Regex.Matches(this.Page, "<input name=\"([^\"]+)\" type=\"text\" value=\"([^\"]*)\"").Cast<Match>()
-                        .Select(m => new[] { m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value) }))
+                    .Concat(Regex.Matches(this.Page, "<input type=\"text\" value=\"([^\"]*)\" name=\"([^\"]+)\"").Cast<Match>()
+                        .Select(m => new[] { m.Groups[2].Value, WebUtility.HtmlDecode(m.Groups[1].Value) }))
                     .Where(f => !fields.Any(g => g[0] == f[0])).Concat(fields);
                 string body = string.Join("&", form.Select(f => Uri.EscapeDataString(f[0]) + "=" + Uri.EscapeDataString(f[1])));
                 return this.Send(this.Url, body);

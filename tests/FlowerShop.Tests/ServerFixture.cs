@@ -15,15 +15,16 @@ namespace FlowerShop.Tests
 
         public ServerFixture()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            var listeners = new[] { new TcpListener(IPAddress.Loopback, 0), new TcpListener(IPAddress.Loopback, 0) };
+            Array.ForEach(listeners, l => l.Start());
+            int port = ((IPEndPoint)listeners[0].LocalEndpoint).Port;
+            int fastCgiPort = ((IPEndPoint)listeners[1].LocalEndpoint).Port;
+            Array.ForEach(listeners, l => l.Stop());
             this.BaseUri = new Uri("http://127.0.0.1:" + port + "/");
             this.RunDir = Path.Combine(Path.GetTempPath(), "flowershop-" + port);
             var start = new ProcessStartInfo("bash", Path.Combine(RepoRoot, "start-server.sh")) { UseShellExecute = false };
             start.EnvironmentVariables["PORT"] = port.ToString();
-            start.EnvironmentVariables["FCGI_PORT"] = (port + 1).ToString();
+            start.EnvironmentVariables["FCGI_PORT"] = fastCgiPort.ToString();
             start.EnvironmentVariables["RUN_DIR"] = this.RunDir;
             start.EnvironmentVariables["NO_BUILD"] = "1";
             this.process = Process.Start(start);
