@@ -2,6 +2,7 @@
 namespace System.Data.Services.Client
 {
     using System.Collections.Generic;
+    using System.Collections.ObjectModel;
     using System.Data.Services.Common;
     using System.Globalization;
     using System.IO;
@@ -43,6 +44,21 @@ namespace System.Data.Services.Client
         public Func<Type, string> ResolveName { get; set; }
         public Func<string, Type> ResolveType { get; set; }
         public DataServiceClientFormat Format { get; private set; }
+
+        /// <summary>The tracked entities with their states.</summary>
+        public ReadOnlyCollection<EntityDescriptor> Entities
+        {
+            get { return this.entities.Values.Select(e => new EntityDescriptor(e.Entity, States[(int)e.State])).ToList().AsReadOnly(); }
+        }
+
+        /// <summary>True while an answer of the service is written into entities (their setters run then).</summary>
+        protected bool IsMaterializing { get; private set; }
+
+        public EntityDescriptor GetEntityDescriptor(object entity)
+        {
+            Entry entry;
+            return entity != null && this.entities.TryGetValue(entity, out entry) ? new EntityDescriptor(entity, States[(int)entry.State]) : null;
+        }
 
         public DataServiceQuery<T> CreateQuery<T>(string entitySetName)
         {
@@ -188,6 +204,14 @@ namespace System.Data.Services.Client
         }
 
         private void Fill(object entity, JObject json)
+        {
+            bool outer = this.IsMaterializing;
+            this.IsMaterializing = true;
+            try { this.FillProperties(entity, json); }
+            finally { this.IsMaterializing = outer; }
+        }
+
+        private void FillProperties(object entity, JObject json)
         {
             foreach (var property in json.Properties())
             {
@@ -351,6 +375,8 @@ namespace System.Data.Services.Client
         }
 
         private enum State { Unchanged, Added, Modified, Deleted }
+
+        private static readonly EntityStates[] States = { EntityStates.Unchanged, EntityStates.Added, EntityStates.Modified, EntityStates.Deleted };
 
         private sealed class Entry
         {

@@ -7,6 +7,7 @@ namespace System.Data.Services.Client
     using System.Linq;
     using System.Linq.Expressions;
     using System.Reflection;
+    using System.Runtime.ExceptionServices;
 
     internal interface IRootQuery { string EntitySetName { get; } }
 
@@ -51,6 +52,7 @@ namespace System.Data.Services.Client
 
     internal sealed class QueryProvider : IQueryProvider
     {
+        private static readonly MethodInfo ExecuteMethod = typeof(QueryProvider).GetMethods().Single(m => m.Name == "Execute" && m.IsGenericMethod);
         internal static readonly MethodInfo ExpandMethod = typeof(QueryProvider).GetMethod("ExpandMarker", BindingFlags.NonPublic | BindingFlags.Static);
         private readonly DataServiceContext context;
 
@@ -60,8 +62,18 @@ namespace System.Data.Services.Client
         internal static IQueryable<T> ExpandMarker<T>(IQueryable<T> source, string path) { throw new NotSupportedException(); }
 
         public IQueryable<T> CreateQuery<T>(Expression expression) { return new DataServiceQuery<T>(this.context, null, expression); }
-        public IQueryable CreateQuery(Expression expression) { throw new NotSupportedException(); }
-        public object Execute(Expression expression) { throw new NotSupportedException(); }
+        public IQueryable CreateQuery(Expression expression)
+        {
+            var query = expression.Type.IsGenericType && expression.Type.GetGenericTypeDefinition() == typeof(IQueryable<>) ? expression.Type : expression.Type.GetInterface("IQueryable`1");
+            return (IQueryable)Activator.CreateInstance(typeof(DataServiceQuery<>).MakeGenericType(query.GetGenericArguments()),
+                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { this.context, null, expression }, null);
+        }
+
+        public object Execute(Expression expression)
+        {
+            try { return ExecuteMethod.MakeGenericMethod(expression.Type).Invoke(this, new object[] { expression }); }
+            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+        }
 
         public TResult Execute<TResult>(Expression expression)
         {

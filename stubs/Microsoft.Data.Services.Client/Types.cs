@@ -24,6 +24,16 @@ namespace System.Data.Services.Client
 
     public enum SaveChangesOptions { None = 0, Batch = 1 }
 
+    public enum EntityStates { Unchanged = 2, Added = 4, Deleted = 8, Modified = 16 }
+
+    /// <summary>A tracked entity and its state (a snapshot).</summary>
+    public sealed class EntityDescriptor
+    {
+        internal EntityDescriptor(object entity, EntityStates state) { this.Entity = entity; this.State = state; }
+        public object Entity { get; private set; }
+        public EntityStates State { get; private set; }
+    }
+
     /// <summary>An error response from the service; Message is the response body (the OData XML error document).</summary>
     public class DataServiceClientException : InvalidOperationException
     {

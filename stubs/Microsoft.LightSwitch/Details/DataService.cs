@@ -62,6 +62,12 @@ namespace Microsoft.LightSwitch.Framework.Base
         {
             get { return this.details; }
         }
+
+        protected TDataService GetValue<TDataService>(DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>.Entry entry)
+            where TDataService : class, IDataService
+        {
+            return DataWorkspaceDetails<TDataWorkspace, TDetails>.GetValue((TDataWorkspace)this, entry);
+        }
     }
 }
 
@@ -188,7 +194,7 @@ namespace Microsoft.LightSwitch.Framework
             var property = Expression.Property(entity, keyName);
             var match = Expression.Lambda<Func<TEntity, bool>>(
                 Expression.Equal(property, Expression.Constant(Convert.ChangeType(key, property.Type), property.Type)), entity);
-            return Queryable.SingleOrDefault(Queryable.Where(this, match));
+            return Queryable.FirstOrDefault(Queryable.Where(this, match));
         }
 
         private static TEntity Create(EntitySet<TEntity> entitySet, IEntityImplementation implementation)
@@ -387,7 +393,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             {
                 if (this.implementation == null)
                 {
-                    var factory = DataServiceFactoryProvider.Current;
+                    var factory = DataServiceFactoryProvider.For(this.GetType());
                     if (factory == null)
                     {
                         throw new InvalidOperationException("No data service factory: the host installs one when it starts.");
@@ -525,7 +531,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         internal TDataService CreateDataService<TDataService>()
             where TDataService : class, IDataService
         {
-            var factory = DataServiceFactoryProvider.Current;
+            var factory = DataServiceFactoryProvider.For(typeof(TDataService));
             var dataService = factory != null ? (TDataService)factory.CreateDataService(typeof(TDataService)) : Activator.CreateInstance<TDataService>();
             ((DataServiceDetails)dataService.Details).dataWorkspace = this.dataWorkspace;
             return dataService;

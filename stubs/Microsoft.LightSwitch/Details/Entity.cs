@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Framework;
@@ -243,6 +244,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return (TValue)this.entity.entitySet.DataServiceDetails.ToEntity(impl);
         }
 
+        public IEnumerable<TValue> GetReferencedEntities<TValue, TValueDetails>(EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityCollectionProperty<TEntity, TDetails, TValue>.Data data)
+            where TValue : EntityObject<TValue, TValueDetails>
+            where TValueDetails : EntityDetails<TValue, TValueDetails>, new()
+        {
+            return entry.getEntityCollection((TDetails)this).Cast<IEntityImplementation>().Select(i => this.ToEntity<TValue>(i)).ToList();
+        }
+
         void IEntityImplementationHost.RaisePropertyChanged(string propertyName)
         {
             var reference = DetailsEntry<TDetails>.All().OfType<IEntityEntry<TEntity, TDetails>>().FirstOrDefault(e => e.Name == propertyName);
@@ -337,13 +345,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             where TValue : class
         {
             this.entity.RaisePropertyChanged(entry.Name);
-        }
-
-        public IEnumerable<TValue> GetReferencedEntities<TValue, TValueDetails>(EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityCollectionProperty<TEntity, TDetails, TValue>.Data data)
-            where TValue : EntityObject<TValue, TValueDetails>
-            where TValueDetails : EntityDetails<TValue, TValueDetails>, new()
-        {
-            return entry.getEntityCollection((TDetails)this).Cast<IEntityImplementation>().Select(i => this.ToEntity<TValue>(i)).ToList();
         }
     }
 
@@ -551,7 +552,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    public sealed class EntityCollectionProperty<TEntity, TDetails, TValue> : EntityPropertyBase<TEntity, TDetails, TValue>, IEntityCollectionProperty
+    public sealed class EntityCollectionProperty<TEntity, TDetails, TValue> : EntityPropertyBase<TEntity, TDetails, TValue>, IEntityCollectionProperty, ILoadableProperty
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
         where TValue : class
@@ -572,6 +573,22 @@ namespace Microsoft.LightSwitch.Details.Framework
         object IEntityProperty.Value
         {
             get { return this.Value; }
+        }
+
+        /// <summary>The entities of TValue's set whose reference to TEntity has this entity's key.</summary>
+        public IDataServiceQueryable Loader
+        {
+            get
+            {
+                var owner = this.details.Entity.entitySet;
+                var keyName = owner.DataServiceDetails.Implementation.GetKeyName(owner.Name);
+                var key = typeof(TEntity).GetProperty(keyName).GetValue(this.details.Entity, null);
+                var set = (IQueryable<TValue>)owner.DataServiceDetails.EntitySets.Single(s => s.EntityType == typeof(TValue));
+                var e = Expression.Parameter(typeof(TValue), "e");
+                var reference = Expression.Property(e, typeof(TValue).GetProperties().Single(p => p.PropertyType == typeof(TEntity)));
+                var match = Expression.Lambda<Func<TValue, bool>>(Expression.Equal(Expression.Property(reference, keyName), Expression.Constant(key)), e);
+                return (IDataServiceQueryable)Queryable.Where(set, match);
+            }
         }
 
         public struct Data

@@ -7,6 +7,28 @@ using System.Linq;
 using System.Linq.Expressions;
 using Microsoft.LightSwitch.Framework;
 
+namespace Microsoft.LightSwitch
+{
+    public static class DataServiceQueryable
+    {
+        internal static readonly System.Reflection.MethodInfo IncludeMarker = typeof(DataServiceQueryable).GetMethod(
+            "IncludePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+
+        /// <summary>The query that also reads, with each result, the entities on the navigation path (OData $expand).</summary>
+        public static IDataServiceQueryable<T> Include<T>(IDataServiceQueryable<T> source, string path)
+        {
+            return (IDataServiceQueryable<T>)source.Provider.CreateQuery<T>(
+                Expression.Call(IncludeMarker.MakeGenericMethod(typeof(T)), source.Expression, Expression.Constant(path)));
+        }
+
+        // stands for Include inside an expression tree; the OData backend's Expand replaces it
+        private static IQueryable<T> IncludePath<T>(IQueryable<T> source, string path)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}
+
 namespace Microsoft.LightSwitch.Details.Framework.Base
 {
     internal sealed class EntityQuery<T> : IDataServiceQueryable<T>
@@ -188,6 +210,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             protected override Expression VisitMethodCall(MethodCallExpression node)
             {
                 var method = node.Method;
+                if (method.IsGenericMethod && method.GetGenericMethodDefinition() == DataServiceQueryable.IncludeMarker)
+                {
+                    var source = this.Visit(node.Arguments[0]);
+                    var query = this.Provider.CreateQuery(source);
+                    var expand = query.GetType().GetMethod("Expand", new[] { typeof(string) });
+                    return ((IQueryable)expand.Invoke(query, new[] { ((ConstantExpression)node.Arguments[1]).Value })).Expression;
+                }
+
                 if (method.IsGenericMethod)
                 {
                     method = method.GetGenericMethodDefinition().MakeGenericMethod(method.GetGenericArguments().Select(Map).ToArray());

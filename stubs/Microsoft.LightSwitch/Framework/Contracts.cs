@@ -147,6 +147,12 @@ namespace Microsoft.LightSwitch.Details
     public interface IEntityCollectionProperty : IEntityProperty
     {
     }
+
+    /// <summary>A property whose values are read by a query (a navigation collection: the related entities of its set).</summary>
+    public interface ILoadableProperty
+    {
+        IDataServiceQueryable Loader { get; }
+    }
 }
 
 namespace Microsoft.LightSwitch.Internal
@@ -193,6 +199,21 @@ namespace Microsoft.LightSwitch.Internal
     /// <summary>The factory the host installs (the server host: EF contexts; the client host: OData contexts).</summary>
     public static class DataServiceFactoryProvider
     {
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<System.Reflection.Assembly, IDataServiceFactory> installed =
+            new System.Collections.Concurrent.ConcurrentDictionary<System.Reflection.Assembly, IDataServiceFactory>();
+
         public static IDataServiceFactory Current { get; set; }
+
+        /// <summary>Installs the factory of the data services of one application assembly (the client's); it comes before Current.</summary>
+        public static void Install(System.Reflection.Assembly dataServices, IDataServiceFactory factory)
+        {
+            installed[dataServices] = factory;
+        }
+
+        internal static IDataServiceFactory For(Type dataServiceType)
+        {
+            IDataServiceFactory factory;
+            return installed.TryGetValue(dataServiceType.Assembly, out factory) ? factory : Current;
+        }
     }
 }
