@@ -1,17 +1,15 @@
 extern alias client;
 
 using System;
-using System.ComponentModel.Composition.Hosting;
 using System.Linq;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Details;
-using Microsoft.LightSwitch.Framework.Client;
 using Xunit;
 using Client = client::LightSwitchApplication;
 
 namespace FlowerShop.Tests
 {
-    /// The client's data services (job 12) against the started server, on orders seeded over OData.
+    /// The client's data services (job 12), started as the client host starts them, against the started server (orders seeded over OData).
     [Collection("server")]
     public class ClientDataTests
     {
@@ -20,14 +18,14 @@ namespace FlowerShop.Tests
         public ClientDataTests(ServerFixture server)
         {
             this.server = server;
-            ClientRuntime.Start(server.BaseUri, new AssemblyCatalog(typeof(Client.DataWorkspace).Assembly));
+            ClientHost.Program.Start(server.BaseUri);
         }
 
         [Fact]
         public void OrderIsReadWithItsCustomerAndLinesAndAChangedQuantityIsSaved()
         {
             int id = ODataEndpointTests.InsertOrder(this.server);
-            var data = new Client.DataWorkspace().ApplicationData;
+            var data = Client.Application.Current.CreateDataWorkspace().ApplicationData;
             Assert.Contains(data.FlowerShopCustomers, c => c.LastName == "Lee");
             var order = data.FlowerShopOrders_Single(id);
             Assert.Equal("Ann", order.FlowerShopCustomer.FirstName);
@@ -40,14 +38,14 @@ namespace FlowerShop.Tests
             line.Quantity = 4;
             Assert.Single(data.Details.Implementation.GetChanges());
             data.SaveChanges();
-            Assert.Equal(4, new Client.DataWorkspace().ApplicationData.FlowerShopOrderDetails_Single(line.Id).Quantity);
+            Assert.Equal(4, Client.Application.Current.CreateDataWorkspace().ApplicationData.FlowerShopOrderDetails_Single(line.Id).Quantity);
         }
 
         [Fact]
         public void RiaOrdersCarryTheirTotalsAndAMissingIdIsNull()
         {
             int id = ODataEndpointTests.InsertOrder(this.server);
-            var workspace = new Client.DataWorkspace();
+            var workspace = Client.Application.Current.CreateDataWorkspace();
             Assert.Equal(7.5m, workspace.WCF_RIA_ServiceData.EnhancedFlowerShopOrders.Execute().Single(o => o.ID == id).OrderTotal);
             Assert.Null(workspace.ApplicationData.FlowerShopOrders_SingleOrDefault(-1));
             Assert.Throws<InvalidOperationException>(() => workspace.ApplicationData.FlowerShopOrders_Single(-1));

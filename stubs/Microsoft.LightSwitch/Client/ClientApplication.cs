@@ -2,15 +2,21 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
+using System.IO;
 using System.Linq;
+using System.Resources;
 using System.Runtime.CompilerServices;
+using System.Xml.Linq;
 using Microsoft.LightSwitch.Client;
+using Microsoft.LightSwitch.ClientGenerated;
 using Microsoft.LightSwitch.ClientGenerated.Implementation;
 using Microsoft.LightSwitch.Details.Client;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework.Client;
+using Microsoft.LightSwitch.Framework.Server;
 using Microsoft.LightSwitch.Internal;
 using Microsoft.LightSwitch.Model;
 
@@ -26,6 +32,117 @@ namespace Microsoft.LightSwitch.Model
 {
     public interface IApplicationDefinition : IModuleDefinition
     {
+        string DisplayName { get; }
+
+        IEnumerable<IScreenDefinition> Screens { get; }
+    }
+
+    public interface IScreenDefinition
+    {
+        string Name { get; }
+
+        string DisplayName { get; }
+    }
+
+    /// <summary>Reads a module's model: its LSML fragments and the resources that name its parts.</summary>
+    public interface IModuleDefinitionLoader
+    {
+        ResourceManager GetModelResourceManager();
+
+        IEnumerable<Stream> LoadModelFragments();
+    }
+
+    [MetadataAttribute]
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ModuleDefinitionLoaderAttribute : Attribute
+    {
+        public ModuleDefinitionLoaderAttribute(string moduleName)
+        {
+            this.ModuleName = moduleName;
+        }
+
+        public string ModuleName { get; private set; }
+    }
+
+    /// <summary>The application's name and screens from its model fragments, their display names from its resources (keyed by name).</summary>
+    internal sealed class ApplicationDefinition : IApplicationDefinition, IScreenDefinition
+    {
+        private ApplicationDefinition(string name, ResourceManager resources)
+        {
+            this.Name = name;
+            this.DisplayName = (resources == null ? null : resources.GetString(name)) ?? name;
+        }
+
+        public string Name { get; private set; }
+
+        public string DisplayName { get; private set; }
+
+        public IEnumerable<IScreenDefinition> Screens { get; private set; }
+
+        internal static ApplicationDefinition Load(string name, IModuleDefinitionLoader loader)
+        {
+            var resources = loader.GetModelResourceManager();
+            var screens = loader.LoadModelFragments().SelectMany(s => XDocument.Load(s).Descendants().Where(e => e.Name.LocalName == "Screen"));
+            return new ApplicationDefinition(name, resources)
+            {
+                Screens = screens.Select(s => new ApplicationDefinition((string)s.Attribute("Name"), resources)).ToList()
+            };
+        }
+    }
+}
+
+namespace Microsoft.LightSwitch.Client
+{
+    /// <summary>A running client application, as the runtime sees it.</summary>
+    public interface IClientApplication
+    {
+        /// <summary>Runs the application's Initialize and LoggedIn handlers.</summary>
+        void Start();
+
+        /// <summary>The screen shown last, or null.</summary>
+        IScreenObject ActiveScreen { get; }
+    }
+}
+
+namespace Microsoft.LightSwitch.ClientGenerated
+{
+    public interface IClientApplicationFactory
+    {
+        IClientApplication CreateApplication(IApplicationDefinition applicationDefinition);
+    }
+}
+
+namespace Microsoft.LightSwitch.ClientGenerated.Implementation
+{
+    public abstract class ClientApplicationFactory : IClientApplicationFactory
+    {
+        protected abstract IClientApplication CreateApplication(IApplicationDefinition applicationDefinition);
+
+        IClientApplication IClientApplicationFactory.CreateApplication(IApplicationDefinition applicationDefinition)
+        {
+            return this.CreateApplication(applicationDefinition);
+        }
+    }
+
+    /// <summary>The base of the generated Implementation.Application: the runtime's handle on the application's details.</summary>
+    public abstract class ClientApplication : IClientApplication
+    {
+        private readonly ApplicationDetails details;
+
+        protected ClientApplication(ApplicationDetails details)
+        {
+            this.details = details;
+        }
+
+        public IScreenObject ActiveScreen
+        {
+            get { return this.details.ActiveScreen; }
+        }
+
+        public void Start()
+        {
+            this.details.Start();
+        }
     }
 }
 
@@ -71,18 +188,35 @@ namespace Microsoft.LightSwitch.Framework.Client
         }
     }
 
+    public interface IModuleDefinitionLoaderMetadata
+    {
+        string ModuleName { get; }
+    }
+
     /// <summary>The client's start, as the desktop shell does it: composes the application's assembly through its MEF exports.</summary>
     public static class ClientRuntime
     {
         public static Uri ServerAddress { get; private set; }
 
-        public static void Start(Uri serverAddress, ComposablePartCatalog catalog)
+        public static IApplicationDefinition Definition { get; private set; }
+
+        public static IClientApplication Application { get; private set; }
+
+        public static IModule Module { get; private set; }
+
+        public static IClientApplication Start(Uri serverAddress, ComposablePartCatalog catalog)
         {
             ServerAddress = serverAddress;
             var container = new CompositionContainer(catalog);
             var factory = (DataServiceFactory)container.GetExportedValue<IDataServiceFactory>();
             factory.TypeMapping = container.GetExportedValue<ITypeMappingProvider>();
             DataServiceFactoryProvider.Install(factory.GetType().Assembly, factory);
+            var loader = container.GetExports<IModuleDefinitionLoader, IModuleDefinitionLoaderMetadata>().Single();
+            Definition = ApplicationDefinition.Load(loader.Metadata.ModuleName, loader.Value);
+            Application = container.GetExportedValue<IClientApplicationFactory>().CreateApplication(Definition);
+            Module = container.GetExports<IModuleFactory, IModuleFactoryMetadata>().Single(e => e.Metadata.ModuleName == Definition.Name).Value.GetModule(Definition);
+            Application.Start();
+            return Application;
         }
     }
 }

@@ -158,7 +158,7 @@ namespace Microsoft.LightSwitch.Framework.Client
             set { this.SelectedItem = (T)value; }
         }
 
-        public T AddNew()
+        public object AddNew()
         {
             var set = this.dataWorkspace().Details.DataServices.SelectMany(s => s.Details.EntitySets).First(s => s.EntityType == typeof(T));
             var entity = (T)set.AddNew();
@@ -166,11 +166,6 @@ namespace Microsoft.LightSwitch.Framework.Client
             this.collectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, entity));
             this.SelectedItem = entity;
             return entity;
-        }
-
-        object IVisualCollection.AddNew()
-        {
-            return this.AddNew();
         }
 
         public void DeleteSelected()
