@@ -35,8 +35,14 @@ namespace FlowerShop.Tests
                     this.Get("default.aspx");
                     return;
                 }
-                catch (WebException) when (i < 120)
+                catch (WebException)
                 {
+                    if (i == 120)
+                    {
+                        this.Dispose();
+                        throw;
+                    }
+
                     Thread.Sleep(1000);
                 }
             }
