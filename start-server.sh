@@ -19,14 +19,11 @@ events { worker_connections 64; }
 http {
   access_log off; client_body_temp_path $work/cb; fastcgi_temp_path $work/ft;
   proxy_temp_path $work/pt; uwsgi_temp_path $work/ut; scgi_temp_path $work/st;
-  # Mono's fastcgi server can let a thread abort (Response.Redirect) kill the next request on that thread:
-  # nginx then gets a broken answer and tries once more; the same server stands twice for that.
-  upstream mono { server 127.0.0.1:$FCGI_PORT max_fails=0; server 127.0.0.1:$FCGI_PORT max_fails=0; }
   server { listen 127.0.0.1:$PORT;
     location = / { rewrite ^ /default.aspx last; }
     location / { include /etc/nginx/fastcgi_params; fastcgi_param PATH_INFO "";
                  fastcgi_param SCRIPT_FILENAME $site\$fastcgi_script_name;
-                 fastcgi_pass mono; fastcgi_next_upstream error invalid_header; } } }
+                 fastcgi_pass 127.0.0.1:$FCGI_PORT; } } }
 CONF
 HOME=$work TMPDIR=$work/tmp fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$FCGI_PORT \
   > "$work/fastcgi.log" 2>&1 &

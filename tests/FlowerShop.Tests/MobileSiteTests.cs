@@ -68,8 +68,17 @@ namespace FlowerShop.Tests
                 new[] { browser.Names("dllProducts")[0], lily.ToString() },
                 new[] { browser.Names("txtInsertQuantity")[0], "4" },
                 new[] { browser.Names("btnSave")[0], "Save" });
-            Assert.Contains("lnkLogOff", browser.Page);
+            AssertMenuAlone(browser.Page);
             Assert.Equal(new[] { "Rose x5", "Lily x4" }, this.Lines(order));
+
+            // Each save ends its request with the menu: rounds enough to catch a fault that shows some of the time.
+            for (int quantity = 6; quantity < 10; quantity++)
+            {
+                browser.Get("OrderEdit.aspx?Id=" + order);
+                browser.Post(new[] { browser.Names("txtQuantity")[0], quantity.ToString() }, new[] { browser.Names("btnSave")[0], "Save" });
+                AssertMenuAlone(browser.Page);
+                Assert.Contains(string.Format("[{0}] Hopper, Ada - ${1}", order, (quantity * 2) + 12), browser.Page);
+            }
         }
 
         [Fact]
@@ -96,9 +105,18 @@ namespace FlowerShop.Tests
             browser.SignIn("clerk", "s3cret");
             browser.Get("OrderEdit.aspx?Id=" + order);
             browser.Post(new[] { browser.Names("btnDelete")[0], "Delete" });
+            AssertMenuAlone(browser.Page);
             Assert.DoesNotContain("href=\"OrderEdit.aspx?Id=" + order + "\"", browser.Page);
             Assert.Empty(this.Lines(order));
             Assert.DoesNotContain("\"Id\":" + order + ",", this.server.Get("applicationdata.svc/FlowerShopOrders"));
+        }
+
+        /// <summary>The answer is one document, the menu, as when Server.Transfer ends the request.</summary>
+        private static void AssertMenuAlone(string page)
+        {
+            Assert.Single(Regex.Matches(page, "</html>"));
+            Assert.Contains("lnkLogOff", page);
+            Assert.DoesNotContain("Thread was being aborted", page);
         }
 
         private int NewOrder(string lastName, params (int Product, int Quantity)[] lines)

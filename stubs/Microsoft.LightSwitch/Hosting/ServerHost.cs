@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Web;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Server;
@@ -54,6 +55,25 @@ namespace Microsoft.LightSwitch.Framework.Server
         public void Init(HttpApplication context)
         {
             ServerHost.Start(HttpRuntime.BinDirectory);
+            context.PreRequestHandlerExecute += (sender, e) => ClearAbortThreshold();
+        }
+
+        /// <summary>
+        /// Mono 6.8 keeps, on each thread, the outermost frame that has caught an exception, and raises a caught
+        /// ThreadAbortException (Response.End, Server.Transfer, Response.Redirect) again at the end of a catch only
+        /// outside that frame: on a reused thread a page that catches it goes on, and the abort hits a later request.
+        /// Thread.ResetAbort forgets that frame, so each request ends as on IIS.
+        /// </summary>
+        private static void ClearAbortThreshold()
+        {
+            try
+            {
+                Thread.CurrentThread.Abort();
+            }
+            catch (ThreadAbortException)
+            {
+                Thread.ResetAbort();
+            }
         }
 
         public void Dispose()
