@@ -92,7 +92,7 @@ namespace ClientHost
                     Collection(screen, words[1]).SelectedItem = Collection(screen, words[1]).Cast<object>().ElementAt(int.Parse(words[2]) - 1);
                     break;
                 case "set":
-                    Set((IEntityObject)Collection(screen, words[1]).SelectedItem, words[2], words.Length > 3 ? words[3] : "");
+                    Set(screen, (IEntityObject)Collection(screen, words[1]).SelectedItem, words[2], words.Length > 3 ? words[3] : "");
                     break;
                 case "add":
                     Collection(screen, words[1]).AddNew();
@@ -127,17 +127,30 @@ namespace ClientHost
             return (IVisualCollection)property.Value;
         }
 
-        /// <summary>Sets a property of the selected row from text; empty text clears a text property.</summary>
-        private static void Set(IEntityObject entity, string name, string text)
+        /// <summary>
+        /// Sets a property of the selected row from text; empty text clears a text property. A reference property is set to the
+        /// related entity with that key, read by its set's _Single query in the screen's data workspace (no such row: its error).
+        /// </summary>
+        private static void Set(IScreenObject screen, IEntityObject entity, string name, string text)
         {
-            var property = entity == null ? null : entity.Details.Properties.All().OfType<IEntityStorageProperty>().FirstOrDefault(p => p.Name == name);
+            var property = entity == null ? null : entity.Details.Properties.All().FirstOrDefault(p => p.Name == name && !(p is IEntityCollectionProperty));
             if (property == null)
             {
                 throw new ArgumentException(entity == null ? "No row is selected." : "The row has no property " + name + ".");
             }
 
+            if (property is IEntityReferenceProperty)
+            {
+                var set = screen.Details.DataWorkspace.Details.DataServices.SelectMany(s => s.Details.EntitySets).First(s => s.EntityType == property.PropertyType);
+                var single = set.DataService.GetType().GetMethod(set.Name + "_Single");
+                var keyType = single.GetParameters()[0].ParameterType;
+                var key = Convert.ChangeType(text, Nullable.GetUnderlyingType(keyType) ?? keyType, CultureInfo.InvariantCulture);
+                ((IEntityReferenceProperty)property).Value = single.Invoke(set.DataService, new[] { key });
+                return;
+            }
+
             var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-            property.Value = text.Length == 0 && !type.IsValueType ? null : Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+            ((IEntityStorageProperty)property).Value = text.Length == 0 && !type.IsValueType ? null : Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
         }
 
         /// <summary>The screen's collections, a row a line ("*" marks the selected one) with its properties; related entities by their summary.</summary>

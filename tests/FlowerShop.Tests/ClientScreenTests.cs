@@ -1,5 +1,6 @@
 extern alias client;
 
+using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -61,6 +62,19 @@ namespace FlowerShop.Tests
             text = Run("select Orders " + row, "set OrderDetails Quantity 7", "save");
             Assert.Matches(@"\* 1 Id=\d+ Quantity=7 FlowerShopOrder=" + id + " FlowerShopProduct=Rose", text);
             Assert.Equal(7, Data().FlowerShopOrderDetails.Where(l => l.FlowerShopOrder.Id == id).FirstOrDefault().Quantity);
+        }
+
+        [Fact]
+        public void AnOrderIsAddedWithItsCustomerAndALineToItWithItsProduct()
+        {
+            int customer = this.server.Insert("FlowerShopCustomers", "{\"Username\":\"bea\",\"FirstName\":\"Bea\",\"LastName\":\"Ray\",\"PhoneNumber\":\"1\"}");
+            int product = this.server.Insert("FlowerShopProducts", "{\"ProductName\":\"Lily\",\"Description\":\"white\",\"Price\":\"1.25\"}");
+            var text = Run("ShowOrdersListDetail", "add Orders", "set Orders OrderDate 2026-12-01", "set Orders FlowerShopCustomer " + customer,
+                "set Orders FlowerShopCustomer 0", "save", "add OrderDetails", "set OrderDetails FlowerShopProduct " + product, "set OrderDetails Quantity 6", "save");
+            Assert.Contains("Error: FlowerShopCustomers: no FlowerShopCustomer has the key 0.", text);
+            Assert.Equal(2, Regex.Matches(text, "Saved.").Count);
+            var line = Data().FlowerShopOrderDetails.Where(l => l.FlowerShopProduct.Id == product).FirstOrDefault();
+            Assert.Equal((6, new DateTime(2026, 12, 1), "bea"), (line.Quantity, line.FlowerShopOrder.OrderDate, line.FlowerShopOrder.FlowerShopCustomer.Username));
         }
     }
 }

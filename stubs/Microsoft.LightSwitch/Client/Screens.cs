@@ -6,6 +6,7 @@ using System.Collections.Specialized;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Microsoft.LightSwitch.Client;
+using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Client;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework.Client;
@@ -99,7 +100,7 @@ namespace Microsoft.LightSwitch.Framework.Client
 
     /// <summary>
     /// The rows of a screen query, the first selected once loaded. A collection whose query reads the selection of another
-    /// is loaded again when that selection changes.
+    /// is loaded again when that selection changes; one whose query reads a navigation property's Loader adds rows to its entity.
     /// </summary>
     public sealed class VisualCollection<T> : IVisualCollection, IEnumerable<T>, ILoadableCollection
         where T : class, IEntityObject
@@ -112,6 +113,7 @@ namespace Microsoft.LightSwitch.Framework.Client
         private readonly List<ILoadableCollection> dependents = new List<ILoadableCollection>();
         private List<T> items = new List<T>();
         private T selectedItem;
+        private IEntityObject parent;
 
         internal VisualCollection(Func<IDataServiceQueryable> createQuery, Func<IDataWorkspace> dataWorkspace, Action selectionChanged,
             Action<NotifyCollectionChangedEventArgs> collectionChanged, Action<bool> loaded)
@@ -162,6 +164,11 @@ namespace Microsoft.LightSwitch.Framework.Client
         {
             var set = this.dataWorkspace().Details.DataServices.SelectMany(s => s.Details.EntitySets).First(s => s.EntityType == typeof(T));
             var entity = (T)set.AddNew();
+            if (this.parent != null)
+            {
+                entity.Details.Properties.All().OfType<IEntityReferenceProperty>().Single(p => p.PropertyType == this.parent.GetType()).Value = this.parent;
+            }
+
             this.items.Add(entity);
             this.collectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, entity));
             this.SelectedItem = entity;
@@ -189,6 +196,7 @@ namespace Microsoft.LightSwitch.Framework.Client
             IDataServiceQueryable query;
             var outer = LoadingCollection.Current;
             LoadingCollection.Current = this;
+            this.parent = null;
             try
             {
                 query = this.createQuery();
@@ -222,11 +230,19 @@ namespace Microsoft.LightSwitch.Framework.Client
         {
             return this.GetEnumerator();
         }
+
+        void ILoadableCollection.SetParent(IEntityObject entity)
+        {
+            this.parent = entity;
+        }
     }
 
     internal interface ILoadableCollection
     {
         void Load();
+
+        /// <summary>Told by a navigation property's Loader that the loading query reads: the entity new rows refer to.</summary>
+        void SetParent(IEntityObject entity);
     }
 
     internal static class LoadingCollection

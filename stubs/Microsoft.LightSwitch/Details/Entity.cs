@@ -11,6 +11,7 @@ using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
+using Microsoft.LightSwitch.Framework.Client;
 using Microsoft.LightSwitch.Internal;
 
 namespace Microsoft.LightSwitch.Framework.Base
@@ -575,11 +576,16 @@ namespace Microsoft.LightSwitch.Details.Framework
             get { return this.Value; }
         }
 
-        /// <summary>The entities of TValue's set whose reference to TEntity has this entity's key.</summary>
+        /// <summary>The entities of TValue's set whose reference to TEntity has this entity's key; a screen collection loading it adds rows here.</summary>
         public IDataServiceQueryable Loader
         {
             get
             {
+                if (LoadingCollection.Current != null)
+                {
+                    LoadingCollection.Current.SetParent(this.details.Entity);
+                }
+
                 var owner = this.details.Entity.entitySet;
                 var keyName = owner.DataServiceDetails.Implementation.GetKeyName(owner.Name);
                 var key = typeof(TEntity).GetProperty(keyName).GetValue(this.details.Entity, null);
