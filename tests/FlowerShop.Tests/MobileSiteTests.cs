@@ -27,6 +27,7 @@ namespace FlowerShop.Tests
         {
             var browser = new Browser(this.server.BaseUri);
             Assert.Contains("Login failed", browser.SignIn("clerk", "wrong"));
+            Assert.DoesNotContain("RememberMe", browser.Page); // the sign-in is always remembered: no box offers otherwise
             Assert.Contains("ctrlLogin", browser.Get("MobileMenu.aspx"));
             Assert.Contains("lnkLogOff", browser.SignIn("clerk", "s3cret"));
             Assert.EndsWith("/MobileMenu.aspx", browser.Url.AbsolutePath);
@@ -79,6 +80,12 @@ namespace FlowerShop.Tests
                 AssertMenuAlone(browser.Page);
                 Assert.Contains(string.Format("[{0}] Hopper, Ada - ${1}", order, (quantity * 2) + 12), browser.Page);
             }
+
+            // An order with no lines has no add row: its save goes to the menu all the same.
+            int empty = this.NewOrder("Knuth");
+            browser.Get("OrderEdit.aspx?Id=" + empty);
+            browser.Post(new[] { browser.Names("btnSave")[0], "Save" });
+            AssertMenuAlone(browser.Page);
         }
 
         [Fact]

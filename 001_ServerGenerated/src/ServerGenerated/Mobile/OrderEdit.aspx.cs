@@ -195,24 +195,27 @@ namespace LightSwitchApplication.Mobile
                 }
 
                 //Insert Item
-                DropDownList dllProducts = (DropDownList)this.gvOrderDetails.FooterRow.FindControl("dllProducts");
-                TextBox txtInsertQuantity = (TextBox)this.gvOrderDetails.FooterRow.FindControl("txtInsertQuantity");
-
-                string sProductName = dllProducts.SelectedItem.Text;
-                int iProductId = Convert.ToInt32(dllProducts.SelectedValue);
-
-                int intInsertQuantity = 0;
-
-                if ((Int32.TryParse(txtInsertQuantity.Text, out intInsertQuantity)))
+                if (this.gvOrderDetails.FooterRow != null)
                 {
-                    if (iProductId != 0 && intInsertQuantity > 0)
-                    {
-                        FlowerShopOrderDetail NewItem = new FlowerShopOrderDetail();
-                        NewItem.OrderDetail_Order = Id;
-                        NewItem.OrderDetail_Product = iProductId;
-                        NewItem.Quantity = intInsertQuantity;
+                    DropDownList dllProducts = (DropDownList)this.gvOrderDetails.FooterRow.FindControl("dllProducts");
+                    TextBox txtInsertQuantity = (TextBox)this.gvOrderDetails.FooterRow.FindControl("txtInsertQuantity");
 
-                        DSContext.AddToFlowerShopOrderDetails(NewItem);
+                    string sProductName = dllProducts.SelectedItem.Text;
+                    int iProductId = Convert.ToInt32(dllProducts.SelectedValue);
+
+                    int intInsertQuantity = 0;
+
+                    if ((Int32.TryParse(txtInsertQuantity.Text, out intInsertQuantity)))
+                    {
+                        if (iProductId != 0 && intInsertQuantity > 0)
+                        {
+                            FlowerShopOrderDetail NewItem = new FlowerShopOrderDetail();
+                            NewItem.OrderDetail_Order = Id;
+                            NewItem.OrderDetail_Product = iProductId;
+                            NewItem.Quantity = intInsertQuantity;
+
+                            DSContext.AddToFlowerShopOrderDetails(NewItem);
+                        }
                     }
                 }
 
