@@ -46,7 +46,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.EnhancedFlowerShopOrder>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.EnhancedFlowerShopOrder>>)(this.Details).EntitySet).Details.DataService.Details.DataWorkspace));
+                return (LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         
@@ -141,7 +141,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __EnhancedFlowerShopOrderEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.EnhancedFlowerShopOrder, LightSwitchApplication.EnhancedFlowerShopOrder.DetailsClass>.Entry(__EnhancedFlowerShopOrder_CreateNew, __EnhancedFlowerShopOrder_Created, __EnhancedFlowerShopOrder_AllowSaveWithErrors);
-                var ____ = LightSwitchApplication.EnhancedFlowerShopOrder.DetailsClass.PropertySetProperties.ID;
+                var initializeEntry = LightSwitchApplication.EnhancedFlowerShopOrder.DetailsClass.PropertySetProperties.ID;
             }
             
             private static LightSwitchApplication.EnhancedFlowerShopOrder __EnhancedFlowerShopOrder_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.EnhancedFlowerShopOrder> es)
@@ -155,8 +155,8 @@ namespace LightSwitchApplication
             
             private static System.Boolean __EnhancedFlowerShopOrder_AllowSaveWithErrors(LightSwitchApplication.EnhancedFlowerShopOrder e)
             {
-                bool ___result = default(System.Boolean);
-                return ___result;
+                bool result = default(System.Boolean);
+                return result;
             }
             
             #endregion
@@ -456,8 +456,8 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _ID_ComputeIsReadOnly(LightSwitchApplication.EnhancedFlowerShopOrder e)
                 {
-                    bool ___result = default(System.Boolean);
-                    return ___result;
+                    bool result = default(System.Boolean);
+                    return result;
                 }
                 
                 private static void _ID_Validate(LightSwitchApplication.EnhancedFlowerShopOrder e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -484,8 +484,8 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _OrderDate_ComputeIsReadOnly(LightSwitchApplication.EnhancedFlowerShopOrder e)
                 {
-                    bool ___result = default(System.Boolean);
-                    return ___result;
+                    bool result = default(System.Boolean);
+                    return result;
                 }
                 
                 private static void _OrderDate_Validate(LightSwitchApplication.EnhancedFlowerShopOrder e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -512,8 +512,8 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _OrderTotal_ComputeIsReadOnly(LightSwitchApplication.EnhancedFlowerShopOrder e)
                 {
-                    bool ___result = default(System.Boolean);
-                    return ___result;
+                    bool result = default(System.Boolean);
+                    return result;
                 }
                 
                 private static void _OrderTotal_Validate(LightSwitchApplication.EnhancedFlowerShopOrder e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -540,8 +540,8 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _FirstName_ComputeIsReadOnly(LightSwitchApplication.EnhancedFlowerShopOrder e)
                 {
-                    bool ___result = default(System.Boolean);
-                    return ___result;
+                    bool result = default(System.Boolean);
+                    return result;
                 }
                 
                 private static void _FirstName_Validate(LightSwitchApplication.EnhancedFlowerShopOrder e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -568,8 +568,8 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _LastName_ComputeIsReadOnly(LightSwitchApplication.EnhancedFlowerShopOrder e)
                 {
-                    bool ___result = default(System.Boolean);
-                    return ___result;
+                    bool result = default(System.Boolean);
+                    return result;
                 }
                 
                 private static void _LastName_Validate(LightSwitchApplication.EnhancedFlowerShopOrder e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

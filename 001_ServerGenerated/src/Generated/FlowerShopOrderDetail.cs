@@ -7,7 +7,7 @@ namespace LightSwitchApplication
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FlowerShopOrderDetail()
             : 
-                this(((Microsoft.LightSwitch.Framework.EntitySet<FlowerShopOrderDetail>)(null)))
+                this(null)
         {
         }
 
@@ -36,7 +36,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (DataWorkspace)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<FlowerShopOrderDetail>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<FlowerShopOrderDetail>>)(Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -137,7 +137,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __FlowerShopOrderDetailEntry = new Entry(__FlowerShopOrderDetail_CreateNew, __FlowerShopOrderDetail_Created, __FlowerShopOrderDetail_AllowSaveWithErrors);
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlowerShopOrderDetail, DetailsClass, int>.Entry initializer = PropertySetProperties.Id;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlowerShopOrderDetail, DetailsClass, int>.Entry initializeEntry = PropertySetProperties.Id;
             }
 
             private static global::LightSwitchApplication.FlowerShopOrderDetail __FlowerShopOrderDetail_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<FlowerShopOrderDetail> es)

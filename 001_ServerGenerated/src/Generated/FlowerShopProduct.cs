@@ -38,7 +38,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (LightSwitchApplication.DataWorkspace)(object)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<FlowerShopProduct>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<FlowerShopProduct>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<FlowerShopProduct, DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         #endregion
@@ -156,7 +156,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 DetailsClass.__FlowerShopProductEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<FlowerShopProduct, DetailsClass>.Entry(__FlowerShopProduct_CreateNew, __FlowerShopProduct_Created, __FlowerShopProduct_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlowerShopProduct, DetailsClass, int>.Entry tempEntry = PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlowerShopProduct, DetailsClass, int>.Entry initializeEntry = PropertySetProperties.Id;
             }
             
             private static FlowerShopProduct __FlowerShopProduct_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<FlowerShopProduct> es) 

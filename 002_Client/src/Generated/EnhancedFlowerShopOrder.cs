@@ -51,8 +51,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (global::LightSwitchApplication.DataWorkspace)(object)
-                    this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -203,7 +202,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var ValidateTemp = 
+                var initializeEntry = 
                             global::LightSwitchApplication.EnhancedFlowerShopOrder.DetailsClass.PropertySetProperties.ID;
             }
 
@@ -221,9 +220,9 @@ namespace LightSwitchApplication
 
             private static bool __EnhancedFlowerShopOrder_AllowSaveWithErrors(global::LightSwitchApplication.EnhancedFlowerShopOrder e)
             {
-                var retVal = (global::System.Boolean)false;
+                var result = false;
 
-                return retVal;
+                return result;
             }
             
             public DetailsClass()
@@ -385,9 +384,9 @@ namespace LightSwitchApplication
                         global::LightSwitchApplication.EnhancedFlowerShopOrder e
                 )
                 {
-                    var retVal = (global::System.Boolean)false;
+                    var result = false;
 
-                    return retVal;
+                    return result;
                 }
 
                 private static void _ID_Validate(
@@ -438,9 +437,9 @@ namespace LightSwitchApplication
                         global::LightSwitchApplication.EnhancedFlowerShopOrder e
                 )
                 {
-                    var retVal = (global::System.Boolean)false;
+                    var result = false;
 
-                    return retVal;
+                    return result;
                 }
 
                 private static void _OrderDate_Validate(
@@ -491,9 +490,9 @@ namespace LightSwitchApplication
                         global::LightSwitchApplication.EnhancedFlowerShopOrder e
                 )
                 {
-                    var retVal = (global::System.Boolean)false;
+                    var result = false;
 
-                    return retVal;
+                    return result;
                 }
 
                 private static void _OrderTotal_Validate(
@@ -544,9 +543,9 @@ namespace LightSwitchApplication
                         global::LightSwitchApplication.EnhancedFlowerShopOrder e
                 )
                 {
-                    var retVal = (global::System.Boolean)false;
+                    var result = false;
 
-                    return retVal;
+                    return result;
                 }
 
                 private static void _FirstName_Validate(
@@ -597,9 +596,9 @@ namespace LightSwitchApplication
                         global::LightSwitchApplication.EnhancedFlowerShopOrder e
                 )
                 {
-                    var retVal = (global::System.Boolean)false;
+                    var result = false;
 
-                    return retVal;
+                    return result;
                 }
 
                 private static void _LastName_Validate(

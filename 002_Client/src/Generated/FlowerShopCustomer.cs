@@ -25,7 +25,7 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FlowerShopCustomer()
-            : this((Microsoft.LightSwitch.Framework.EntitySet<FlowerShopCustomer>)null)
+            : this(null)
         {
         }
         
@@ -65,7 +65,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (global::LightSwitchApplication.DataWorkspace)((Microsoft.LightSwitch.Details.Framework.EntitySetDetails<FlowerShopCustomer>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<FlowerShopCustomer, FlowerShopCustomer.DetailsClass>)this.Details).EntitySet.Details).DataService.Details.DataWorkspace;
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         #endregion

@@ -25,7 +25,7 @@ namespace LightSwitchApplication
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public FlowerShopOrder()
-            : this((Microsoft.LightSwitch.Framework.EntitySet<FlowerShopOrder>)null)
+            : this(null)
         {
         }
         
@@ -65,7 +65,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (global::LightSwitchApplication.DataWorkspace)((Microsoft.LightSwitch.Details.Framework.EntitySetDetails<FlowerShopOrder>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<FlowerShopOrder, FlowerShopOrder.DetailsClass>)this.Details).EntitySet.Details).DataService.Details.DataWorkspace;
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         #endregion

@@ -46,7 +46,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::LightSwitchApplication.DataWorkspace)(object)this.Details.EntitySet.Details.DataService.Details.DataWorkspace);
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 

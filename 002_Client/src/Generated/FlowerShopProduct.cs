@@ -49,7 +49,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<FlowerShopProduct>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<FlowerShopProduct>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<FlowerShopProduct, FlowerShopProduct.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         
@@ -172,7 +172,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlowerShopProduct, FlowerShopProduct.DetailsClass, int>.Entry __id_init = FlowerShopProduct.DetailsClass.PropertySetProperties.Id;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlowerShopProduct, FlowerShopProduct.DetailsClass, int>.Entry initializeEntry = FlowerShopProduct.DetailsClass.PropertySetProperties.Id;
             }
             
             private static FlowerShopProduct __FlowerShopProduct_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<FlowerShopProduct> es)
@@ -186,8 +186,8 @@ namespace LightSwitchApplication
             
             private static bool __FlowerShopProduct_AllowSaveWithErrors(FlowerShopProduct e)
             {
-                bool __result = false;
-                return __result;
+                bool result = false;
+                return result;
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -455,7 +455,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Collections.Generic.IEnumerable<FlowerShopOrderDetail> _FlowerShopOrderDetail_GetReferencedEntities(FlowerShopProduct.DetailsClass d)
                 {
-                    return ((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<FlowerShopProduct, FlowerShopProduct.DetailsClass>)(d)).GetReferencedEntities<FlowerShopOrderDetail, FlowerShopOrderDetail.DetailsClass>(FlowerShopOrderDetail, ref d._FlowerShopOrderDetail);
+                    return d.GetReferencedEntities<FlowerShopOrderDetail, FlowerShopOrderDetail.DetailsClass>(FlowerShopOrderDetail, ref d._FlowerShopOrderDetail);
                 }
                 
                 private static global::System.Collections.IEnumerable _FlowerShopOrderDetail_GetEntityCollection(FlowerShopProduct.DetailsClass d)
