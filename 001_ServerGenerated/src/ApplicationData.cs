@@ -52,50 +52,50 @@ namespace LightSwitchApplication
         
         public FlowerShopCustomer FlowerShopCustomers_Single(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopCustomer>)(this.Details.Methods.FlowerShopCustomers_Single.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopCustomers_Single.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         public FlowerShopCustomer FlowerShopCustomers_SingleOrDefault(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopCustomer>)(this.Details.Methods.FlowerShopCustomers_SingleOrDefault.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopCustomers_SingleOrDefault.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         public FlowerShopOrderDetail FlowerShopOrderDetails_Single(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopOrderDetail>)(this.Details.Methods.FlowerShopOrderDetails_Single.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopOrderDetails_Single.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         public FlowerShopOrderDetail FlowerShopOrderDetails_SingleOrDefault(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopOrderDetail>)(this.Details.Methods.FlowerShopOrderDetails_SingleOrDefault.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopOrderDetails_SingleOrDefault.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         public FlowerShopOrder FlowerShopOrders_Single(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopOrder>)(this.Details.Methods.FlowerShopOrders_Single.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopOrders_Single.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         public FlowerShopOrder FlowerShopOrders_SingleOrDefault(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopOrder>)(this.Details.Methods.FlowerShopOrders_SingleOrDefault.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopOrders_SingleOrDefault.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         public FlowerShopProduct FlowerShopProducts_Single(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopProduct>)(this.Details.Methods.FlowerShopProducts_Single.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopProducts_Single.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         public FlowerShopProduct FlowerShopProducts_SingleOrDefault(int? Id)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<ApplicationData,ApplicationData.DetailsClass,FlowerShopProduct>)(this.Details.Methods.FlowerShopProducts_SingleOrDefault.CreateInvocation(new object[] {
-                            Id}))).Execute();
+            return this.Details.Methods.FlowerShopProducts_SingleOrDefault.CreateInvocation(new object[] {
+                            Id}).Execute();
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -202,8 +202,8 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<global::LightSwitchApplication.ApplicationData,global::LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopCustomer>.Entry a = MethodSetProperties.FlowerShopCustomers_Single;
-                global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<global::LightSwitchApplication.ApplicationData,global::LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopCustomer>.Entry b = PropertySetProperties.FlowerShopCustomers;
+                global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<global::LightSwitchApplication.ApplicationData,global::LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopCustomer>.Entry methodEntry = MethodSetProperties.FlowerShopCustomers_Single;
+                global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<global::LightSwitchApplication.ApplicationData,global::LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopCustomer>.Entry propertyEntry = PropertySetProperties.FlowerShopCustomers;
             }
             
             public DetailsClass()

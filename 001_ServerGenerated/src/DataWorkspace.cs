@@ -59,7 +59,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                var assign = DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData;
+                var initializeEntry = DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData;
             }
             public DetailsClass()
             {

@@ -62,9 +62,9 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                var assign = WCF_RIA_ServiceData.DetailsClass.MethodSetProperties.EnhancedFlowerShopOrders_Single;
+                var methodEntry = WCF_RIA_ServiceData.DetailsClass.MethodSetProperties.EnhancedFlowerShopOrders_Single;
             
-                var assignProperty = WCF_RIA_ServiceData.DetailsClass.PropertySetProperties.EnhancedFlowerShopOrders;
+                var propertyEntry = WCF_RIA_ServiceData.DetailsClass.PropertySetProperties.EnhancedFlowerShopOrders;
             }
             public DetailsClass()
             {

@@ -29,7 +29,7 @@ namespace LightSwitchApplication
 
         [DebuggerNonUserCode]
         public static new Application Current {
-            get { return (Application)ClientApplication<Application, DetailsClass>.Current; }
+            get { return ClientApplication<Application, DetailsClass>.Current; }
         }
 
         /// <summary>Invokes a command defined in the application model.</summary>

@@ -4,42 +4,42 @@ namespace LightSwitchApplication
     {
         public FlowerShopCustomer FlowerShopCustomers_Single(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopCustomer>)(this.Details.Methods.FlowerShopCustomers_Single.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopCustomers_Single.CreateInvocation(Id).Execute();
         }
     
         public FlowerShopCustomer FlowerShopCustomers_SingleOrDefault(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopCustomer>)(this.Details.Methods.FlowerShopCustomers_SingleOrDefault.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopCustomers_SingleOrDefault.CreateInvocation(Id).Execute();
         }
     
         public FlowerShopProduct FlowerShopProducts_Single(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopProduct>)(this.Details.Methods.FlowerShopProducts_Single.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopProducts_Single.CreateInvocation(Id).Execute();
         }
     
         public FlowerShopProduct FlowerShopProducts_SingleOrDefault(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopProduct>)(this.Details.Methods.FlowerShopProducts_SingleOrDefault.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopProducts_SingleOrDefault.CreateInvocation(Id).Execute();
         }
     
         public FlowerShopOrder FlowerShopOrders_Single(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopOrder>)(this.Details.Methods.FlowerShopOrders_Single.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopOrders_Single.CreateInvocation(Id).Execute();
         }
     
         public FlowerShopOrder FlowerShopOrders_SingleOrDefault(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopOrder>)(this.Details.Methods.FlowerShopOrders_SingleOrDefault.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopOrders_SingleOrDefault.CreateInvocation(Id).Execute();
         }
     
         public FlowerShopOrderDetail FlowerShopOrderDetails_Single(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopOrderDetail>)(this.Details.Methods.FlowerShopOrderDetails_Single.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopOrderDetails_Single.CreateInvocation(Id).Execute();
         }
     
         public FlowerShopOrderDetail FlowerShopOrderDetails_SingleOrDefault(int? Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.FlowerShopOrderDetail>)(this.Details.Methods.FlowerShopOrderDetails_SingleOrDefault.CreateInvocation(Id))).Execute();
+            return this.Details.Methods.FlowerShopOrderDetails_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -340,7 +340,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.FlowerShopCustomer>)(Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopCustomer>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopCustomers)));
+                return Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopCustomer>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopCustomers);
             }
         }
         
@@ -350,7 +350,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.FlowerShopProduct>)(Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopProduct>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopProducts)));
+                return Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopProduct>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopProducts);
             }
         }
         
@@ -360,7 +360,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.FlowerShopOrder>)(Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopOrder>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopOrders)));
+                return Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopOrder>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopOrders);
             }
         }
         
@@ -370,7 +370,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.FlowerShopOrderDetail>)(Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopOrderDetail>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopOrderDetails)));
+                return Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>.GetValue<LightSwitchApplication.FlowerShopOrderDetail>(this, LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.FlowerShopOrderDetails);
             }
         }
     }

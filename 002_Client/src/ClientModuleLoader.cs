@@ -50,14 +50,14 @@ namespace LightSwitchApplication
             if (!resourceManagerChecked)
             {
                 System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-                string resourceManagerTypeName;
+                string resourceName;
                 string[] names = executingAssembly.GetManifestResourceNames();
                 for (int i = 0; i < names.Length; i++)
                 {
-                    resourceManagerTypeName = names[i];
-                    if (resourceManagerTypeName.EndsWith("Client.resources", StringComparison.OrdinalIgnoreCase))
+                    resourceName = names[i];
+                    if (resourceName.EndsWith("Client.resources", StringComparison.OrdinalIgnoreCase))
                     {
-                        string resourceManagerBaseName = resourceManagerTypeName.Substring(0, resourceManagerTypeName.Length - ".resources".Length);
+                        string resourceManagerBaseName = resourceName.Substring(0, resourceName.Length - ".resources".Length);
                         resourceManager = new ResourceManager(resourceManagerBaseName, executingAssembly);
                         break;
                     }

@@ -34,7 +34,7 @@ namespace LightSwitchApplication
         /// </summary>
         public EnhancedFlowerShopOrder EnhancedFlowerShopOrders_Single(int? ID)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<WCF_RIA_ServiceData, WCF_RIA_ServiceData.DetailsClass, EnhancedFlowerShopOrder>)(this.Details.Methods.EnhancedFlowerShopOrders_Single.CreateInvocation(ID))).Execute();
+            return this.Details.Methods.EnhancedFlowerShopOrders_Single.CreateInvocation(ID).Execute();
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace LightSwitchApplication
         /// </summary>
         public EnhancedFlowerShopOrder EnhancedFlowerShopOrders_SingleOrDefault(int? ID)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<WCF_RIA_ServiceData, WCF_RIA_ServiceData.DetailsClass, EnhancedFlowerShopOrder>)(this.Details.Methods.EnhancedFlowerShopOrders_SingleOrDefault.CreateInvocation(ID))).Execute();
+            return this.Details.Methods.EnhancedFlowerShopOrders_SingleOrDefault.CreateInvocation(ID).Execute();
         }
 
         /// <summary>

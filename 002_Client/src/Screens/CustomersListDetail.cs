@@ -96,8 +96,8 @@ namespace LightSwitchApplication
 		
 			static DetailsClass()
 			{
-				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CustomersListDetail, global::LightSwitchApplication.CustomersListDetail.DetailsClass,  global::LightSwitchApplication.FlowerShopCustomer>.Entry _CustomersListDetailEntry;
-				_CustomersListDetailEntry = DetailsClass.PropertySetProperties.Customers;
+				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CustomersListDetail, global::LightSwitchApplication.CustomersListDetail.DetailsClass,  global::LightSwitchApplication.FlowerShopCustomer>.Entry propertyEntry;
+				propertyEntry = DetailsClass.PropertySetProperties.Customers;
 			}
 		
 			[System.Diagnostics.DebuggerBrowsableAttribute( System.Diagnostics.DebuggerBrowsableState.Never)]

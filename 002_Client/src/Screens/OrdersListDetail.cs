@@ -101,8 +101,7 @@ namespace LightSwitchApplication
             { }
             private static bool __OrdersListDetail_InvokeSavingEvent( LightSwitchApplication.OrdersListDetail s)
             { 
-                bool result = false;
-                return result;
+                return false;
             }
 
             private static void __OrdersListDetail_InvokeSavedEvent( LightSwitchApplication.OrdersListDetail s)
@@ -111,8 +110,7 @@ namespace LightSwitchApplication
 
             private static bool __OrdersListDetail_InvokeClosingEvent( LightSwitchApplication.OrdersListDetail s)
             { 
-                bool result = false;
-                return result;
+                return false;
             }
 
             private static void __OrdersListDetail_InvokeCreated( LightSwitchApplication.OrdersListDetail s)
@@ -125,8 +123,7 @@ namespace LightSwitchApplication
 
             private static bool __OrdersListDetail_InvokeSaveErrorEvent(LightSwitchApplication.OrdersListDetail s, Exception ex)
             { 
-                bool result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -202,11 +199,11 @@ namespace LightSwitchApplication
             internal sealed class PropertySetProperties
             {
                 private static void _Orders_Stub(DetailsCallback<OrdersListDetail.DetailsClass, ScreenCollectionProperty<OrdersListDetail, OrdersListDetail.DetailsClass, FlowerShopOrder>.Data> c, OrdersListDetail.DetailsClass d, object sf)
-                { c((LightSwitchApplication.OrdersListDetail.DetailsClass)d, ref ((LightSwitchApplication.OrdersListDetail.DetailsClass)d)._Orders, sf); }
+                { c(d, ref d._Orders, sf); }
                 private static void _Orders_Validate(LightSwitchApplication.OrdersListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r)
                 { }
                 private static IDataServiceQueryable _Orders_CreateQuery(LightSwitchApplication.OrdersListDetail.DetailsClass d, object[] args)
-                { return (IDataServiceQueryable)( ((OrdersListDetail.DetailsClass)d).OrdersQuery() ); }
+                { return d.OrdersQuery(); }
                 private static void _Orders_SelectionChanged(LightSwitchApplication.OrdersListDetail s)
                 { }
                 private static void _Orders_OnCollectionChanged(LightSwitchApplication.OrdersListDetail s, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
@@ -215,11 +212,11 @@ namespace LightSwitchApplication
                 { }
 
                 private static void _OrderDetails_Stub(DetailsCallback<OrdersListDetail.DetailsClass, ScreenCollectionProperty<OrdersListDetail, OrdersListDetail.DetailsClass, FlowerShopOrderDetail>.Data> c, OrdersListDetail.DetailsClass d, object sf)
-                { c((LightSwitchApplication.OrdersListDetail.DetailsClass)d, ref ((LightSwitchApplication.OrdersListDetail.DetailsClass)d)._OrderDetails, sf); }
+                { c(d, ref d._OrderDetails, sf); }
                 private static void _OrderDetails_Validate(LightSwitchApplication.OrdersListDetail s, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder r)
                 { }
                 private static IDataServiceQueryable _OrderDetails_CreateQuery(LightSwitchApplication.OrdersListDetail.DetailsClass d, object[] args)
-                { return (IDataServiceQueryable)( ((OrdersListDetail.DetailsClass)d).OrderDetailsQuery() ); }
+                { return d.OrderDetailsQuery(); }
                 private static void _OrderDetails_SelectionChanged(LightSwitchApplication.OrdersListDetail s)
                 { }
                 private static void _OrderDetails_OnCollectionChanged(LightSwitchApplication.OrdersListDetail s, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)

@@ -96,8 +96,8 @@ namespace LightSwitchApplication
 		
 			static DetailsClass()
 			{
-				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductsListDetail, global::LightSwitchApplication.ProductsListDetail.DetailsClass,  global::LightSwitchApplication.FlowerShopProduct>.Entry _ProductsListDetailEntry;
-				_ProductsListDetailEntry = DetailsClass.PropertySetProperties.Products;
+				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<ProductsListDetail, global::LightSwitchApplication.ProductsListDetail.DetailsClass,  global::LightSwitchApplication.FlowerShopProduct>.Entry propertyEntry;
+				propertyEntry = DetailsClass.PropertySetProperties.Products;
 			}
 		
 			[System.Diagnostics.DebuggerBrowsableAttribute( System.Diagnostics.DebuggerBrowsableState.Never)]
