@@ -15,11 +15,11 @@ namespace WCF_RIA_Project
             get {
                 if ((this.m_context == null)) {
                     string intrinsicData = System.Web.Configuration.WebConfigurationManager.ConnectionStrings["_IntrinsicData"].ConnectionString;
-                    EntityConnectionStringBuilder conStr = new EntityConnectionStringBuilder();
-                    conStr.Metadata = @"res://*/ApplicationData.csdl|res://*/ApplicationData.ssdl|res://*/ApplicationData.msl";
-                    conStr.Provider = "System.Data.SqlClient";
-                    conStr.ProviderConnectionString = intrinsicData;
-                    this.m_context = new ApplicationData(conStr.ConnectionString);
+                    EntityConnectionStringBuilder builder = new EntityConnectionStringBuilder();
+                    builder.Metadata = @"res://*/ApplicationData.csdl|res://*/ApplicationData.ssdl|res://*/ApplicationData.msl";
+                    builder.Provider = "System.Data.SqlClient";
+                    builder.ProviderConnectionString = intrinsicData;
+                    this.m_context = new ApplicationData(builder.ConnectionString);
                 }
                 
                 return this.m_context;
@@ -27,16 +27,16 @@ namespace WCF_RIA_Project
         }
         [Query(IsDefault=true)]
         public IQueryable<EnhancedFlowerShopOrder> GetAllOrders() {
-            return from Order in this.Context.FlowerShopOrders select new EnhancedFlowerShopOrder {
-                ID = Order.Id,
-                OrderDate = Order.OrderDate,
-                FirstName = Order.FlowerShopCustomer.FirstName,
-                LastName = Order.FlowerShopCustomer.LastName,
-                OrderTotal = (from FlowerShopOrderDetail in Order.FlowerShopOrderDetail
-                             group FlowerShopOrderDetail by FlowerShopOrderDetail.FlowerShopProduct into g
+            return from order in this.Context.FlowerShopOrders select new EnhancedFlowerShopOrder {
+                ID = order.Id,
+                OrderDate = order.OrderDate,
+                FirstName = order.FlowerShopCustomer.FirstName,
+                LastName = order.FlowerShopCustomer.LastName,
+                OrderTotal = (from detail in order.FlowerShopOrderDetail
+                             group detail by detail.FlowerShopProduct into g
                              select new {
-                                TotalOrder = ((decimal?)(g.Sum(x => x.Quantity))) * g.Max(x => x.FlowerShopProduct.Price)
-                             }).Sum(x => x.TotalOrder) ?? 0
+                                ProductTotal = ((decimal?)(g.Sum(x => x.Quantity))) * g.Max(x => x.FlowerShopProduct.Price)
+                             }).Sum(x => x.ProductTotal) ?? 0
             };
         }
 

@@ -205,10 +205,6 @@ namespace LightSwitchApplication.Implementation
             }
         }
         private global::System.Int32 _Id;
-        #endregion
-    
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
