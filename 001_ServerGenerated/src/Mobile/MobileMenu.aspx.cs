@@ -108,7 +108,7 @@ namespace LightSwitchApplication.Mobile
             var Orders = from x in DSContext.FlowerShopOrders.Expand(x => x.FlowerShopCustomer).Expand(x => x.FlowerShopOrderDetail) 
                             select x;
 
-            List<OrderInfo> thisOrders = new List<OrderInfo>();
+            List<OrderInfo> orderInfos = new List<OrderInfo>();
             foreach (var item in Orders)
             {
                 double dOrderTotal = 0;
@@ -127,10 +127,10 @@ namespace LightSwitchApplication.Mobile
                 info.OrderName = string.Format("[{0}] {1}, {2} - ${3}", item.Id, item.FlowerShopCustomer.LastName, item.FlowerShopCustomer.FirstName, dOrderTotal);
                 info.OrderDate = item.OrderDate;
                 info.HyperLink = string.Format("OrderEdit.aspx?Id={0}", item.Id);
-                thisOrders.Add(info);
+                orderInfos.Add(info);
             }
 
-            gvOrders.DataSource = thisOrders;
+            gvOrders.DataSource = orderInfos;
             gvOrders.DataBind();
         }
     }

@@ -95,8 +95,8 @@ namespace LightSwitchApplication.Mobile
             {
                 var DSContext = new ApplicationData(new System.Uri(string.Format("{0}applicationdata.svc/", BaseSiteUrl)));
 
-                var Products = from FlowerShopProducts in DSContext.FlowerShopProducts
-                                select FlowerShopProducts;
+                var Products = from x in DSContext.FlowerShopProducts
+                                select x;
 
                 DropDownList dllProducts = (DropDownList)this.gvOrderDetails.FooterRow.FindControl("dllProducts");
                 dllProducts.Items.Clear();
@@ -131,7 +131,7 @@ namespace LightSwitchApplication.Mobile
         {
             var DSContext = new ApplicationData(new System.Uri(string.Format("{0}applicationdata.svc/", BaseSiteUrl)));
 
-            List<OrderDetailsInfo> OrderInfo = new List<OrderDetailsInfo>();
+            List<OrderDetailsInfo> detailInfos = new List<OrderDetailsInfo>();
             double dOrderTotal = 0;
 
             var OrderDetails = from x in DSContext.FlowerShopOrderDetails.Expand(x => x.FlowerShopProduct)
@@ -144,12 +144,12 @@ namespace LightSwitchApplication.Mobile
                 info.Id = item.Id;
                 info.Product = item.FlowerShopProduct.ProductName;
                 info.Quantity = item.Quantity;
-                OrderInfo.Add(info);
+                detailInfos.Add(info);
 
                 dOrderTotal = dOrderTotal + Convert.ToDouble(item.FlowerShopProduct.Price * item.Quantity);
             }
 
-            gvOrderDetails.DataSource = OrderInfo;
+            gvOrderDetails.DataSource = detailInfos;
             gvOrderDetails.DataBind();
 
             lblOrderHeader.Text = string.Format("Total: $ {0}", dOrderTotal);
@@ -162,7 +162,6 @@ namespace LightSwitchApplication.Mobile
                 int Id = Convert.ToInt32(Request.QueryString["Id"]);
 
                 ApplicationData DSContext = new ApplicationData(new System.Uri(string.Format("{0}applicationdata.svc/", BaseSiteUrl)));
-                IDataSource DataSource = gvOrderDetails.DataSourceObject;
 
                 //Update the selected record in the data table.
                 for (int i = 0; i < gvOrderDetails.Rows.Count; i++)
@@ -251,15 +250,15 @@ namespace LightSwitchApplication.Mobile
 
                     DSContext.SaveChanges(SaveChangesOptions.Batch);
 
-                    var ItemsToDelete = from FlowerShopOrders in DSContext.FlowerShopOrders
-                                        where FlowerShopOrders.Id == intId
-                                        select FlowerShopOrders;
+                    var ItemsToDelete = from x in DSContext.FlowerShopOrders
+                                        where x.Id == intId
+                                        select x;
 
-                    var Item = ItemsToDelete.FirstOrDefault();
+                    var order = ItemsToDelete.FirstOrDefault();
 
-                    if (Item != null)
+                    if (order != null)
                     {
-                        DSContext.DeleteObject(Item);
+                        DSContext.DeleteObject(order);
                         DSContext.SaveChanges(SaveChangesOptions.Batch);
                     }
 
@@ -293,7 +292,7 @@ namespace LightSwitchApplication.Mobile
             }
             else
             {
-                lblError.Text = string.Format("{0}", ex.Message);
+                lblError.Text = ex.Message;
             }
         }
     }
