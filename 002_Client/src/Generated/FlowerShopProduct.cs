@@ -11,7 +11,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Presentation;
     using Microsoft.LightSwitch.Presentation.Extensions;
     using Microsoft.LightSwitch.Client;
-    using Microsoft.LightSwitch.Client.GeneratedArtifacts;
     using Microsoft.LightSwitch.Utilities;
     using Microsoft.LightSwitch.Framework.Base;
     

@@ -1,6 +1,5 @@
 // Stand-in for the LightSwitch client runtime: namespaces that 002's usings name but of which it uses no type.
 namespace Microsoft.LightSwitch.Client.Framework { internal static class Namespace { } }
-namespace Microsoft.LightSwitch.Client.GeneratedArtifacts { internal static class Namespace { } }
 namespace Microsoft.LightSwitch.Localization { internal static class Namespace { } }
 namespace Microsoft.LightSwitch.Performance { internal static class Namespace { } }
 namespace Microsoft.LightSwitch.Presentation { internal static class Namespace { } }
