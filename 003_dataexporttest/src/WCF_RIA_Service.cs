@@ -44,5 +44,15 @@ namespace WCF_RIA_Project
         {
             return query.Count();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.m_context != null)
+            {
+                this.m_context.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
     }
 }

@@ -46,5 +46,15 @@ namespace FlowerShop.Tests
             Assert.Equal(0m, service.GetAllOrders().OrderBy(o => o.ID).ToList()[1].OrderTotal);
             Assert.Equal(2, service.CountOrders());
         }
+
+        [Fact]
+        public void DisposingTheServiceReleasesItsContext()
+        {
+            var service = new Service();
+            var context = service.Context;
+            service.GetAllOrders().ToList();
+            service.Dispose();
+            Assert.Throws<ObjectDisposedException>(() => context.Connection);
+        }
     }
 }
