@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Web.UI.WebControls;
 using Xunit;
 
 namespace FlowerShop.Tests
@@ -101,6 +103,20 @@ namespace FlowerShop.Tests
                 new[] { browser.Names("btnSave")[0], "Save" });
             Assert.Matches("id=\"[^\"]*lblError\"[^>]*>[^<]+<", browser.Page);
             Assert.Equal(new[] { "Rose x1" }, this.Lines(order));
+        }
+
+        [Fact]
+        public void AnErrorShowsEachServiceMessageOrTheMessageOfAFailureThatIsNotXml()
+        {
+            var page = new LightSwitchApplication.Mobile.OrderEdit();
+            var label = new Label();
+            typeof(LightSwitchApplication.Mobile.OrderEdit).GetField("lblError", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, label);
+            var showError = typeof(LightSwitchApplication.Mobile.OrderEdit).GetMethod("ShowError", BindingFlags.NonPublic | BindingFlags.Instance);
+            showError.Invoke(page, new object[] { new InvalidOperationException("An error occurred.", new InvalidOperationException(
+                "<error><code /><message>Quantity is required.</message><message>Product is required.</message></error>")) });
+            Assert.Equal("Quantity is required.<br />Product is required.<br />", label.Text);
+            showError.Invoke(page, new object[] { new InvalidOperationException("An error occurred.", new WebException("Unable to connect to the remote server")) });
+            Assert.Equal("Unable to connect to the remote server", label.Text);
         }
 
         [Fact]

@@ -279,12 +279,23 @@ namespace LightSwitchApplication.Mobile
                 StringReader sr = new StringReader(ex.InnerException.Message);
                 using (sr)
                 {
-                    XElement root = XElement.Load(sr);
+                    XElement root;
+                    try
+                    {
+                        root = XElement.Load(sr);
+                    }
+                    catch (System.Xml.XmlException)
+                    {
+                        lblError.Text = ex.InnerException.Message;
+                        return;
+                    }
+
                     var messages = root.Elements().Where(el => el.Name.LocalName == "message");
 
+                    lblError.Text = string.Empty;
                     foreach (XElement el in messages)
                     {
-                        lblError.Text = string.Format("{0}<br />", el.Value);
+                        lblError.Text += string.Format("{0}<br />", el.Value);
                     }
                 }
 
